@@ -573,4 +573,54 @@ namespace Elegant.Ui.Samples.DataBindingSample
 
 		#endregion
 	}
+
+	/// <summary>
+	/// Gives the slide-show toggle its own look in the pattern of VistaNextButton. While the toggle
+	/// is pressed, its checked states show the pressed texture.
+	/// </summary>
+	internal class VistaSlideShowButton : ToggleButton
+	{
+		public VistaSlideShowButton()
+		{
+			Size = Resources.SlideShowButtonNormal.Size;
+
+			Glyph glyph;
+			if(!SkinManager.TryGetGlyph("VistaSlideShowButton.Normal", out glyph))
+			{
+				TextureGlyph textureGlyph = (TextureGlyph)SkinManager.AddNewGlyph(typeof(TextureGlyph), "VistaSlideShowButton.Normal");
+				textureGlyph.Texture = Resources.SlideShowButtonNormal;
+				textureGlyph = (TextureGlyph)SkinManager.AddNewGlyph(typeof(TextureGlyph), "VistaSlideShowButton.Hovered");
+				textureGlyph.Texture = Resources.SlideShowButtonHovered;
+				textureGlyph = (TextureGlyph)SkinManager.AddNewGlyph(typeof(TextureGlyph), "VistaSlideShowButton.Pressed");
+				textureGlyph.Texture = Resources.SlideShowButtonPressed;
+				textureGlyph = (TextureGlyph)SkinManager.AddNewGlyph(typeof(TextureGlyph), "VistaSlideShowButton.Disabled");
+				textureGlyph.Texture = Resources.SlideShowButtonDisabled;
+				SkinManager.AddNewSkin(typeof(ButtonSkin), "VistaSlideShowButton");
+			}
+		}
+
+		protected override void OnSkinChanged(EventArgs e)
+		{
+			base.OnSkinChanged(e);
+
+			Skin.GetPaintInformation(ButtonState.Normal).BackgroundGlyphName = "VistaSlideShowButton.Normal";
+			Skin.GetPaintInformation(ButtonState.Hovered).BackgroundGlyphName = "VistaSlideShowButton.Hovered";
+			Skin.GetPaintInformation(ButtonState.Pressed).BackgroundGlyphName = "VistaSlideShowButton.Pressed";
+			Skin.GetPaintInformation(ButtonState.Disabled).BackgroundGlyphName = "VistaSlideShowButton.Disabled";
+			Skin.GetPaintInformation(ButtonState.CheckedNormal).BackgroundGlyphName = "VistaSlideShowButton.Pressed";
+			Skin.GetPaintInformation(ButtonState.CheckedHovered).BackgroundGlyphName = "VistaSlideShowButton.Pressed";
+			Skin.GetPaintInformation(ButtonState.CheckedPressed).BackgroundGlyphName = "VistaSlideShowButton.Pressed";
+			Skin.GetPaintInformation(ButtonState.CheckedDisabled).BackgroundGlyphName = "VistaSlideShowButton.Disabled";
+			Skin.GetPaintInformation(ButtonState.DisabledToggled).BackgroundGlyphName = "VistaSlideShowButton.Disabled";
+		}
+
+		#region ControlSkinSetBase members
+
+		public override string ContextId
+		{
+			get { return "VistaSlideShowButton"; }
+		}
+
+		#endregion
+	}
 }
