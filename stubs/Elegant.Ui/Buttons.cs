@@ -33,8 +33,10 @@ namespace Elegant.Ui
 			LargeImages = new ControlImageSet();
 			SmallImages = new ControlImageSet();
 			ScreenTip = new ScreenTip();
-			SkinManager.SkinsChanged += SkinManager_SkinsChanged;
-			ApplySkin();
+			// Small images stand left of the text, as in menus; Mono draws no text over an image
+			// in a menu whose font was set to null.
+			TextImageRelation = TextImageRelation.ImageBeforeText;
+			SkinManager.ThemeLoaded += SkinManager_ThemeLoaded;
 		}
 
 		public string CommandName { get; set; }
@@ -65,7 +67,8 @@ namespace Elegant.Ui
 		}
 
 		/// <summary>
-		/// The name of the skin that this button takes once it is registered.
+		/// The name of the skin that this button takes when its window is created and whenever a
+		/// theme is loaded, once a skin of that name is registered.
 		/// </summary>
 		public virtual string ContextId
 		{
@@ -129,7 +132,7 @@ namespace Elegant.Ui
 			}
 		}
 
-		private void SkinManager_SkinsChanged(object sender, EventArgs e)
+		private void SkinManager_ThemeLoaded(object sender, EventArgs e)
 		{
 			ApplySkin();
 		}
@@ -150,6 +153,7 @@ namespace Elegant.Ui
 		protected override void OnHandleCreated(EventArgs e)
 		{
 			base.OnHandleCreated(e);
+			ApplySkin();
 			UpdateImage();
 		}
 
@@ -197,7 +201,7 @@ namespace Elegant.Ui
 		{
 			if (disposing)
 			{
-				SkinManager.SkinsChanged -= SkinManager_SkinsChanged;
+				SkinManager.ThemeLoaded -= SkinManager_ThemeLoaded;
 			}
 			base.Dispose(disposing);
 		}
@@ -374,6 +378,18 @@ namespace Elegant.Ui
 			}
 		}
 
+		/// <summary>
+		/// The popup is no control of the form's, so it goes with the button that owns it.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				Popup.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
 		protected override void OnClick(EventArgs e)
 		{
 			base.OnClick(e);
@@ -455,6 +471,15 @@ namespace Elegant.Ui
 			{
 				base.OnClick(e);
 			}
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				Popup.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		protected override void OnPaint(PaintEventArgs e)

@@ -26,6 +26,7 @@ namespace Elegant.Ui
 			UseVisualThemeForBackground = true;
 			// Its own colour, so that a panel off the theme does not take its parent's.
 			base.BackColor = SystemColors.Control;
+			SkinManager.ThemeLoaded += SkinManager_ThemeLoaded;
 		}
 
 		public string CommandName { get; set; }
@@ -37,6 +38,30 @@ namespace Elegant.Ui
 		{
 			get { return UseVisualThemeForBackground ? SkinManager.ThemeBackColor : base.BackColor; }
 			set { base.BackColor = value; }
+		}
+
+		/// <summary>
+		/// A loaded theme repaints the panel and the controls inside it, which take its colour.
+		/// </summary>
+		private void SkinManager_ThemeLoaded(object sender, System.EventArgs e)
+		{
+			if (UseVisualThemeForBackground)
+			{
+				Invalidate(true);
+			}
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				SkinManager.ThemeLoaded -= SkinManager_ThemeLoaded;
+				if (ContextPopupMenu != null)
+				{
+					ContextPopupMenu.Dispose();
+				}
+			}
+			base.Dispose(disposing);
 		}
 
 		protected override void OnMouseUp(MouseEventArgs e)

@@ -29,7 +29,6 @@ namespace Elegant.Ui
 		{
 			ScreenTip = new ScreenTip();
 			SmallImages = new ControlImageSet();
-			Editor.TextChanged += delegate(object sender, EventArgs e) { OnTextChanged(e); };
 			Controls.Add(Editor);
 		}
 

@@ -21,8 +21,8 @@ namespace Elegant.Ui
 	}
 
 	/// <summary>
-	/// A drop-down of controls. A click on an item closes it and the menus it was opened from,
-	/// unless the item is a DropDown, which opens its own popup.
+	/// A drop-down of controls. A click on a button item closes it and the menus it was opened
+	/// from, unless the item is a DropDown, which opens its own popup.
 	/// </summary>
 	public class PopupMenu : ToolStripDropDown, ISupportInitialize
 	{
@@ -77,15 +77,15 @@ namespace Elegant.Ui
 		internal void AddItem(Control control)
 		{
 			base.Items.Add(new ToolStripControlHost(control));
-			control.Click += Item_Click;
+			if (control is Button && !(control is DropDown))
+			{
+				control.Click += Item_Click;
+			}
 		}
 
 		private void Item_Click(object sender, System.EventArgs e)
 		{
-			if (!(sender is DropDown))
-			{
-				CloseAll();
-			}
+			CloseAll();
 		}
 
 		private void CloseAll()

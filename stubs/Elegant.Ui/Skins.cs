@@ -35,9 +35,9 @@ namespace Elegant.Ui
 		private static EmbeddedTheme _theme = EmbeddedTheme.Office2007Blue;
 
 		/// <summary>
-		/// Raised when a skin is added or a theme is loaded, so that buttons take their skin again.
+		/// Raised when a theme is loaded, so that panels repaint and buttons take their skin again.
 		/// </summary>
-		internal static event EventHandler SkinsChanged;
+		internal static event EventHandler ThemeLoaded;
 
 		internal static Color ThemeBackColor
 		{
@@ -47,7 +47,10 @@ namespace Elegant.Ui
 		public static void LoadEmbeddedTheme(EmbeddedTheme theme)
 		{
 			_theme = theme;
-			OnSkinsChanged();
+			if (ThemeLoaded != null)
+			{
+				ThemeLoaded(null, EventArgs.Empty);
+			}
 		}
 
 		public static bool TryGetGlyph(string name, out Glyph glyph)
@@ -67,21 +70,12 @@ namespace Elegant.Ui
 		{
 			ButtonSkin skin = (ButtonSkin)Activator.CreateInstance(skinType);
 			_skins.Add(name, skin);
-			OnSkinsChanged();
 			return skin;
 		}
 
 		internal static bool TryGetSkin(string name, out ButtonSkin skin)
 		{
 			return _skins.TryGetValue(name, out skin);
-		}
-
-		private static void OnSkinsChanged()
-		{
-			if (SkinsChanged != null)
-			{
-				SkinsChanged(null, EventArgs.Empty);
-			}
 		}
 	}
 
