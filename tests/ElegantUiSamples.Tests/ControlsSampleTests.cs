@@ -157,6 +157,9 @@ namespace ElegantUiSamples.Tests
 			Assert.Equal(QuickPartsColor, ImageColor(split)); // DropDownHovered
 			Ui.Leave(split);
 			Assert.Equal(QuickParts, ImageColor(split));
+			Ui.Click(split, split.Width - 5, 10);
+			Ui.Leave(split);
+			Assert.Equal(QuickPartsColor, ImageColor(split)); // DropDownDropDown
 		}
 
 		[Fact]
@@ -225,6 +228,12 @@ namespace ElegantUiSamples.Tests
 			Assert.True(popup.Visible);
 			Assert.Equal(dropDown.PointToScreen(new Point(0, dropDown.Height)), popup.Location);
 			Assert.Contains(popup.Controls.Cast<Control>(), c => c.Text == "Some Options");
+			E.Button item = Get<E.Button>("button4");
+			Assert.True(Ui.Inked(item, new Rectangle(4, 4, item.Width - 8, item.Height - 8), Ui.Pixel(item, 4, 4)));
+
+			// The caption is no command: a click on it keeps the menu open.
+			Ui.Click(Get<E.Separator>("separator1"));
+			Assert.True(popup.Visible);
 
 			E.DropDown someOptions = Get<E.DropDown>("dropDown1");
 			E.PopupMenu submenu = Get<E.PopupMenu>("popupMenu3");
@@ -240,6 +249,12 @@ namespace ElegantUiSamples.Tests
 			Ui.Click(Get<E.Button>("button5"));
 			Assert.False(submenu.Visible);
 			Assert.False(popup.Visible);
+
+			// The popups go with the window, not later with the finalizers.
+			_form.Dispose();
+			Assert.True(popup.IsDisposed);
+			Assert.True(submenu.IsDisposed);
+			Assert.True(Get<E.ContextMenu>("contextMenu1").IsDisposed);
 		}
 
 		[Fact]

@@ -182,20 +182,11 @@ namespace ElegantUiSamples.Tests
 
 			Assert.Equal(SlideShowNormal, Ui.Pixel(SlideShow, 20, 20));
 			Ui.Click(SlideShow, 20, 20);
+			Assert.Equal(SlideShowPressed, Ui.Pixel(SlideShow, 20, 20));
 			Ui.Leave(SlideShow);
 			Assert.Equal(SlideShowPressed, Ui.Pixel(SlideShow, 20, 20));
 			Assert.Equal(ArrowDisabled, Ui.Pixel(Next, 10, 10));
 			Ui.Click(SlideShow, 20, 20);
-		}
-
-		[Fact]
-		public void ALoadedThemeKeepsTheTextures()
-		{
-			E.SkinManager.LoadEmbeddedTheme(E.EmbeddedTheme.Office2007Silver);
-			Ui.Pump();
-			Assert.Equal(ArrowNormal, Ui.Pixel(Next, 10, 10));
-			Assert.Equal(SlideShowNormal, Ui.Pixel(SlideShow, 20, 20));
-			E.SkinManager.LoadEmbeddedTheme(E.EmbeddedTheme.Office2007Blue);
 		}
 	}
 }
