@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -8,7 +9,13 @@ namespace Elegant.Ui.Samples.RibbonUISample {
 	/// </summary>
 	public class FontComboBox : Elegant.Ui.ComboBox {
 		public FontComboBox() {
-			Items.AddRange(FontFamily.Families);
+			// Mono names some families more than once; each is listed once.
+			HashSet<string> names = new HashSet<string>();
+			foreach(FontFamily family in FontFamily.Families) {
+				if(names.Add(family.Name)) {
+					Items.Add(family);
+				}
+			}
 			DrawItem += FontComboBox_DrawItem;
 		}
 

@@ -333,7 +333,7 @@ namespace ElegantUiSamples.Tests
 			Assert.Equal("Item 1", Get<E.ComboBox>("SampleEditableComboBox").Text);
 
 			E.ComboBox fonts = Get<E.ComboBox>("SampleFontComboBox");
-			Assert.Equal(FontFamily.Families.Select(f => f.Name), fonts.Items.Cast<FontFamily>().Select(f => f.Name));
+			Assert.Equal(FontFamily.Families.Select(f => f.Name).Distinct(), fonts.Items.Cast<FontFamily>().Select(f => f.Name));
 
 			E.NumericUpDown numeric = Get<E.NumericUpDown>("SampleNumericUpDown");
 			numeric.Value = 7;
