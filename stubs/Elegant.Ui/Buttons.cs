@@ -33,8 +33,8 @@ namespace Elegant.Ui
 			LargeImages = new ControlImageSet();
 			SmallImages = new ControlImageSet();
 			ScreenTip = new ScreenTip();
-			// Small images stand left of the text, as in menus; Mono draws no text over an image
-			// in a menu whose font was set to null.
+			// Small images stand left of the text, as in menus; with the default overlay, Mono
+			// draws no text on the items of a menu whose font was set to null.
 			TextImageRelation = TextImageRelation.ImageBeforeText;
 			SkinManager.ThemeLoaded += SkinManager_ThemeLoaded;
 		}

@@ -1,10 +1,8 @@
-using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Elegant.Ui.Samples.ControlsSample;
 using Xunit;
-using Ui = ElegantUiSamples.Tests.Ui;
 using E = Elegant.Ui;
 
 namespace ElegantUiSamples.Tests
@@ -12,7 +10,7 @@ namespace ElegantUiSamples.Tests
 	/// <summary>
 	/// The jobs of the controls sample's window, through its MainForm as Program starts it.
 	/// </summary>
-	public class ControlsSampleTests : IDisposable
+	public class ControlsSampleTests : WindowTests<MainForm>
 	{
 		// The flat colours of the placeholder images.
 		private static readonly Color Chart = Ui.Rgb(0xe08020);
@@ -36,25 +34,6 @@ namespace ElegantUiSamples.Tests
 			"SampleComboBox", "SampleEditableComboBox", "SampleFontComboBox", "SampleNumericUpDown", "SampleTextBox",
 			"SampleRadioButton1", "SampleRadioButton2", "SampleCheckBox1", "SampleCheckBox2"
 		}).ToArray();
-
-		private readonly MainForm _form;
-
-		public ControlsSampleTests()
-		{
-			_form = new MainForm();
-			_form.Show();
-			Ui.Pump();
-		}
-
-		public void Dispose()
-		{
-			_form.Dispose();
-		}
-
-		private T Get<T>(string name)
-		{
-			return Ui.Get<T>(_form, name);
-		}
 
 		private static Color ImageColor(Control button)
 		{
@@ -251,7 +230,7 @@ namespace ElegantUiSamples.Tests
 			Assert.False(popup.Visible);
 
 			// The popups go with the window, not later with the finalizers.
-			_form.Dispose();
+			Window.Dispose();
 			Assert.True(popup.IsDisposed);
 			Assert.True(submenu.IsDisposed);
 			Assert.True(Get<E.ContextMenu>("contextMenu1").IsDisposed);

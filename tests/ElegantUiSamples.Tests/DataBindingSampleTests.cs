@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -11,7 +10,7 @@ namespace ElegantUiSamples.Tests
 	/// <summary>
 	/// The jobs of the data binding sample's window, through its MainForm as Program starts it.
 	/// </summary>
-	public class DataBindingSampleTests : IDisposable
+	public class DataBindingSampleTests : WindowTests<MainForm>
 	{
 		// The flat colours of the placeholder textures.
 		private static readonly Color ArrowNormal = Ui.Rgb(0x4a90d9);
@@ -20,25 +19,6 @@ namespace ElegantUiSamples.Tests
 		private static readonly Color ArrowDisabled = Ui.Rgb(0xb0b0b0);
 		private static readonly Color SlideShowNormal = Ui.Rgb(0xe0a030);
 		private static readonly Color SlideShowPressed = Ui.Rgb(0xb06010);
-
-		private readonly MainForm _form;
-
-		public DataBindingSampleTests()
-		{
-			_form = new MainForm();
-			_form.Show();
-			Ui.Pump();
-		}
-
-		public void Dispose()
-		{
-			_form.Dispose();
-		}
-
-		private T Get<T>(string name)
-		{
-			return Ui.Get<T>(_form, name);
-		}
 
 		private string Name
 		{

@@ -11,6 +11,33 @@ using Xunit;
 namespace ElegantUiSamples.Tests
 {
 	/// <summary>
+	/// Each test gets its own window, created as its Program creates it and shown.
+	/// </summary>
+	public abstract class WindowTests<TForm> : IDisposable where TForm : Form, new()
+	{
+		protected readonly TForm Window = new TForm();
+
+		protected WindowTests()
+		{
+			Window.Show();
+			Ui.Pump();
+		}
+
+		public void Dispose()
+		{
+			Window.Dispose();
+		}
+
+		/// <summary>
+		/// The control that the window's designer keeps in the field of that name.
+		/// </summary>
+		protected T Get<T>(string name)
+		{
+			return (T)typeof(TForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Window);
+		}
+	}
+
+	/// <summary>
 	/// Drives a shown form as a user would: mouse and key messages go through each control's own
 	/// message handling, and what a control shows is read from its own drawing.
 	/// </summary>
@@ -26,14 +53,6 @@ namespace ElegantUiSamples.Tests
 		private const int WM_MOUSELEAVE = 0x02A3;
 		private const int MK_LBUTTON = 1;
 		private const int MK_RBUTTON = 2;
-
-		/// <summary>
-		/// The control that the form's designer keeps in the field of that name.
-		/// </summary>
-		public static T Get<T>(Form form, string name)
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-		}
 
 		public static void Pump(int milliseconds = 30)
 		{
