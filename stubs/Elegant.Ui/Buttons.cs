@@ -185,6 +185,18 @@ namespace Elegant.Ui
 			UpdateImage();
 		}
 
+		protected override void OnEnabledChanged(EventArgs e)
+		{
+			// A disabled control gets no mouse-leave or mouse-up, so it forgets the mouse here.
+			if (!Enabled)
+			{
+				_hovered = false;
+				_pressing = false;
+				UpdateImage();
+			}
+			base.OnEnabledChanged(e);
+		}
+
 		protected override void OnGotFocus(EventArgs e)
 		{
 			base.OnGotFocus(e);

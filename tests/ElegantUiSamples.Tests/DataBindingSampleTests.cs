@@ -161,12 +161,15 @@ namespace ElegantUiSamples.Tests
 			Assert.Equal(ArrowNormal, Ui.Pixel(Previous, 10, 10));
 
 			Assert.Equal(SlideShowNormal, Ui.Pixel(SlideShow, 20, 20));
+			Ui.Hover(Next, 10, 10);
 			Ui.Click(SlideShow, 20, 20);
 			Assert.Equal(SlideShowPressed, Ui.Pixel(SlideShow, 20, 20));
 			Ui.Leave(SlideShow);
 			Assert.Equal(SlideShowPressed, Ui.Pixel(SlideShow, 20, 20));
 			Assert.Equal(ArrowDisabled, Ui.Pixel(Next, 10, 10));
 			Ui.Click(SlideShow, 20, 20);
+			// Next was disabled under the pointer; enabled again it has forgotten the hover.
+			Assert.Equal(ArrowNormal, Ui.Pixel(Next, 10, 10));
 		}
 	}
 }
