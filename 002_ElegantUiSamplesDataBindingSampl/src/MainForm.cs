@@ -102,8 +102,12 @@ namespace Elegant.Ui.Samples.DataBindingSample
 			WinApi.SendMessage(ItemMarksPanel.Handle, WinApi.WM_SETREDRAW, IntPtr.Zero, IntPtr.Zero);
 			
 			ItemMarksPanel.SuspendLayout();
-			// The old marks are cleared and the whole row is rebuilt on every move, whichever way
-			// the position changed.
+			// The old marks are disposed, so their window handles are freed, and cleared, and the
+			// whole row is rebuilt on every move, whichever way the position changed.
+			for (int i = ItemMarksPanel.Controls.Count - 1; i >= 0; i--)
+			{
+				ItemMarksPanel.Controls[i].Dispose();
+			}
 			ItemMarksPanel.Controls.Clear();
 			for (int i = 0; i < itemCount; i++)
 			{

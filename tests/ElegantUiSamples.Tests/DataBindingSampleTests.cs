@@ -74,7 +74,9 @@ namespace ElegantUiSamples.Tests
 		[Fact]
 		public void NextAndPreviousMoveOneRecordWithAMarkPerPositionUpToTheLastRecord()
 		{
+			Control firstMark = Get<FlowLayoutPanel>("ItemMarksPanel").Controls[0];
 			Ui.Click(Next);
+			Assert.True(firstMark.IsDisposed);
 			Assert.Equal("Alexander Grove", Name);
 			Assert.Equal("Programmer", Get<E.TextBox>("OccupationTextBox").Text);
 			Assert.Equal("second-employee.example", Get<E.TextBox>("HomepageTextBox").Text);
